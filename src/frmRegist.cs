@@ -80,8 +80,7 @@ namespace Call
             if(counter >= 5)
             {
                 frmMain.activation = "registNG";
-                cls.WriteRegist("UserID", "");
-                cls.WriteRegist("Password", "");
+                File.Delete("Call.setting");
                 counter = 0;
                 string strmsg = "認証を初期化しました。";
                 MessageBox.Show(strmsg, CompanyName);
