@@ -41,18 +41,18 @@ namespace Call
             TimeSpan backColorTime = TimeSpan.FromMinutes(int.Parse(mysetting.ReadSetting("BackColorTime")));
 
             // 呼び出しファイルの中身は「時刻,リクエスト,ID」
-            var calls = Directory.GetFiles(dataFolder, "*.txt")
-                .Select(file => new { Name = Path.GetFileNameWithoutExtension(file), Status = File.ReadAllText(file, Encoding.GetEncoding("shift_jis")).Split(',') })
-                .OrderBy(call => DateTime.Parse(call.Status[0]))
-                .Take(maxCalls);
+            var calls = from file in Directory.GetFiles(dataFolder, "*.txt")
+                        let status = File.ReadAllText(file, Encoding.GetEncoding("shift_jis")).Split(',')
+                        let start = DateTime.Parse(status[0])
+                        orderby start
+                        select new { Name = Path.GetFileNameWithoutExtension(file), Time = status[0], Request = status[1], Start = start };
             lvCalls.Items.Clear();
-            foreach (var call in calls)
+            foreach (var call in calls.Take(maxCalls))
             {
-                string callTime = call.Status[0];
                 // 時が1桁なら4文字、2桁なら5文字で時分
-                ListViewItem item = new ListViewItem(new string[] { call.Name, callTime.Substring(0, callTime.Substring(1, 1) == ":" ? 4 : 5), call.Status[1] });
+                ListViewItem item = new ListViewItem(new string[] { call.Name, call.Time.Substring(0, call.Time.Substring(1, 1) == ":" ? 4 : 5), call.Request });
                 // BackColorTime 分以上続いている呼び出しは背景色を変える
-                if (DateTime.Now - DateTime.Parse(callTime) >= backColorTime) item.BackColor = Color.LightPink;
+                if (DateTime.Now - call.Start >= backColorTime) item.BackColor = Color.LightPink;
                 lvCalls.Items.Add(item);
             }
         }

@@ -20,8 +20,9 @@ namespace Call.Tests
 
         static string[][] Rows(Form board)
         {
-            return Find<ListView>(board, "lvCalls").Items.Cast<ListViewItem>()
-                .Select(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(Find<ListView>(board, "lvCalls").Columns.Count).Select(sub => sub.Text).ToArray())
+            ListView calls = Find<ListView>(board, "lvCalls");
+            return calls.Items.Cast<ListViewItem>()
+                .Select(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(calls.Columns.Count).Select(sub => sub.Text).ToArray())
                 .ToArray();
         }
 
