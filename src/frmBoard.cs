@@ -40,8 +40,8 @@ namespace Call
             timer1.Interval = int.Parse(mysetting.ReadSetting("UpdateTime")) * 1000; //秒
             TimeSpan backColorTime = TimeSpan.FromMinutes(int.Parse(mysetting.ReadSetting("BackColorTime")));
 
-            // 呼び出しファイルの中身は「時刻,リクエスト,ID」
-            var calls = from file in Directory.GetFiles(dataFolder, "*.txt")
+            // 呼び出しファイルの中身は「時刻,リクエスト,ID」。データフォルダが無い・届かないときは呼び出しなし
+            var calls = from file in (Directory.Exists(dataFolder) ? Directory.GetFiles(dataFolder, "*.txt") : new string[0])
                         let status = File.ReadAllText(file, Encoding.GetEncoding("shift_jis")).Split(',')
                         let start = DateTime.Parse(status[0])
                         orderby start

@@ -133,7 +133,16 @@ namespace Call
             filename = txtDataFolder.Text + "\\" + txtName.Text + ".txt";
             // The status line is "time,request,id" in Shift_JIS; CallID stays empty unless
             // activation is "registOK".
-            File.WriteAllText(filename, CallTime + "," + RequestText + "," + CallID, Encoding.GetEncoding("shift_jis"));
+            try
+            {
+                File.WriteAllText(filename, CallTime + "," + RequestText + "," + CallID, Encoding.GetEncoding("shift_jis"));
+            }
+            catch (IOException)
+            {
+                // データフォルダが無い・届かないときは呼び出さない
+                MessageBox.Show("設定画面でデータフォルダを指定してください。", CompanyName);
+                return;
+            }
             dispCall();
         }
 
@@ -142,7 +151,16 @@ namespace Call
             DialogResult dialogResult = MessageBox.Show("呼び出しを解除しますか？", CompanyName, MessageBoxButtons.OKCancel);
             if (dialogResult == DialogResult.OK)
             {
-                File.Delete(txtDataFolder.Text + "\\" + txtName.Text + ".txt");
+                try
+                {
+                    File.Delete(txtDataFolder.Text + "\\" + txtName.Text + ".txt");
+                }
+                catch (IOException)
+                {
+                    // データフォルダに届かないときは呼び出し中のまま
+                    MessageBox.Show("設定画面でデータフォルダを指定してください。", CompanyName);
+                    return;
+                }
                 lblCallTime.Text = System.DateTime.Now.ToShortTimeString();
                 dispUnCall();
             }
@@ -215,7 +233,7 @@ namespace Call
             filename = txtDataFolder.Text + "\\" + txtName.Text + ".txt";
             string strAll;
             // A readable status file for this name means a call is open, even one raised on an
-            // earlier run; only a missing file counts as not calling.
+            // earlier run; a missing file or a missing or unreachable folder counts as not calling.
             try
             {
                 strAll = File.ReadAllText(filename, Encoding.GetEncoding("shift_jis"));
@@ -225,7 +243,7 @@ namespace Call
                 else lblCallTime.Text = strAll.Substring(0, 5);
                 dispCall();
             }
-            catch (FileNotFoundException)
+            catch (IOException)
             {
                 dispUnCall();
             }
@@ -259,10 +277,10 @@ namespace Call
             }
         }
 
-        private void timer1_Tick_1(object sender, EventArgs e)
+        private async void timer1_Tick_1(object sender, EventArgs e)
         {
             btnCall.Visible = false;
-            System.Threading.Thread.Sleep(500);
+            await System.Threading.Tasks.Task.Delay(500);
             btnCall.Visible = true;
             LatestCondition();
         }

@@ -62,6 +62,20 @@ namespace Call.Tests
         }
 
         [Fact]
+        public void AMissingDataFolderShowsNoCalls()
+        {
+            using (var dir = new Workdir())
+            using (var board = new frmBoard())
+            {
+                new mySetting().WriteSetting("DataFolder", Path.Combine(dir.Root, "gone"));
+                board.Show();
+
+                Assert.False(board.IsDisposed);
+                Assert.Empty(Rows(board));
+            }
+        }
+
+        [Fact]
         public void ACallOpenForBackColorTimeMinutesIsShownOnAnotherColour()
         {
             using (var dir = new Workdir())
