@@ -1,6 +1,6 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static Call.Tests.Workdir;
@@ -19,7 +19,7 @@ namespace Call.Tests
                 new mySetting().WriteSetting("DataFolder", folder);
                 bool cancelled = false;
                 Exception error = null;
-                var shown = new System.Collections.Generic.List<string>();
+                var shown = new List<string>();
                 using (Answer(form =>
                 {
                     if (form is frmSplash) Find<Button>(form, "btn開始").PerformClick();
@@ -30,7 +30,7 @@ namespace Call.Tests
                         try
                         {
                             // As the desktop does when the window becomes active.
-                            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { EventArgs.Empty });
+                            Raise(form, "OnActivated");
                             call.PerformClick();
                             shown.Add(call.Text);
                             Directory.CreateDirectory(folder);

@@ -1,6 +1,4 @@
-using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static Call.Tests.Workdir;
@@ -9,11 +7,6 @@ namespace Call.Tests
 {
     public class RegistTests
     {
-        static void DoubleClick(Control control)
-        {
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
         [Fact]
         public void FiveDoubleClicksOnThePasswordLabelRemoveTheStoredRegistration()
         {
@@ -25,7 +18,7 @@ namespace Call.Tests
                 form.Show();
                 Assert.Equal("someone", Find<TextBox>(form, "txtID").Text);
 
-                for (int i = 0; i < 5; i++) DoubleClick(Find<Label>(form, "lblPassword"));
+                for (int i = 0; i < 5; i++) Raise(Find<Label>(form, "lblPassword"), "OnDoubleClick");
 
                 Assert.False(File.Exists("Call.setting"));
                 Assert.Equal("registNG", frmMain.activation);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -49,6 +50,12 @@ namespace Call.Tests
             };
             timer.Start();
             return timer;
+        }
+
+        // Raises a control's protected event method, as the desktop or the mouse would.
+        public static void Raise(Control control, string method)
+        {
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
         }
 
         public static T Find<T>(Form form, string name) where T : Control
