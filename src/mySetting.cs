@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.IO;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace Call
