@@ -152,8 +152,8 @@ namespace Call
                 }
                 sw.Close();
             }
-            System.IO.File.Delete("Setting.txt");
-            System.IO.File.Move("Setting_new.txt", "Setting.txt");
+            System.IO.File.Delete(strFileName);
+            System.IO.File.Move(strFileName_new, strFileName);
         }
         #endregion
     }
