@@ -165,7 +165,7 @@ namespace Call
             // timer1
             // 
             this.timer1.Interval = 10000;
-            this.timer1.Tick += new System.EventHandler(this.timer1_Tick_1);
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
             // txtClock
             // 

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
-using System.Threading;
+using System.Threading.Tasks;
 
 namespace Call
 {
@@ -277,10 +277,10 @@ namespace Call
             }
         }
 
-        private async void timer1_Tick_1(object sender, EventArgs e)
+        private async void timer1_Tick(object sender, EventArgs e)
         {
             btnCall.Visible = false;
-            await System.Threading.Tasks.Task.Delay(500);
+            await Task.Delay(500);
             btnCall.Visible = true;
             LatestCondition();
         }
