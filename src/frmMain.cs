@@ -57,7 +57,7 @@ namespace Call
 
             // If activation is "systemEnd" after the splash, the app ends before any setting is
             // read.
-            if ((activation == "systemEnd")) Close();
+            if (activation == "systemEnd") Close();
             else
             {
                 Show(); // 開始時のメイン画面
@@ -99,7 +99,7 @@ namespace Call
         {
             // Activated also fires when a dialog owned by this form closes, so settings changed
             // there are reloaded here.
-            if ((activation == "systemEnd")) Close();
+            if (activation == "systemEnd") Close();
             else
             {
                 呼び出しToolStripMenuItem.Enabled = false;
@@ -118,7 +118,6 @@ namespace Call
             // ("9:05") and "14:05:30" keeps 5 ("14:05").
             if (CallTime.Substring(1, 1) == ":") lblCallTime.Text = CallTime.Substring(0, 4); //時分
             else lblCallTime.Text = CallTime.Substring(0, 5); //時分
-            RequestText = "";
             RequestText = cboxRequest.Text;
             CallID = "";
 
@@ -171,7 +170,7 @@ namespace Call
             frmSetting FRMSetting = new frmSetting();
             FRMSetting.ShowDialog(this);
             FRMSetting.Dispose();
-            if ((activation == "systemEnd")) Close();
+            if (activation == "systemEnd") Close();
             else Show();
         }
         private void 認証ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -272,8 +271,7 @@ namespace Call
             {
                 // Request.txt is relative to the working directory; an empty one is created so the
                 // next read finds a file with no items.
-                System.IO.FileStream fs = System.IO.File.Create(fileName);
-                fs.Close();
+                File.Create(fileName).Close();
             }
         }
 
