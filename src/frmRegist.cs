@@ -18,12 +18,12 @@ namespace Call
 
         private void frmRegist_Load(object sender, EventArgs e)
         {
-            Text = "Call Board";
+            Text = frmMain.programName;
             // If Call.setting exists, its stored values prefill the fields.
             if (File.Exists("Call.setting"))
             {
-                txtID.Text = cls.ReadRegist("UserID"); ;
-                txtPassword.Text = cls.ReadRegist("Password"); ;
+                txtID.Text = cls.ReadRegist("UserID");
+                txtPassword.Text = cls.ReadRegist("Password");
 
             }
             txtID.Select();
