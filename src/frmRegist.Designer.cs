@@ -28,11 +28,11 @@ namespace Call
         private void InitializeComponent()
         {
             this.btn認証 = new System.Windows.Forms.Button();
-            this.label3 = new System.Windows.Forms.Label();
+            this.lblID = new System.Windows.Forms.Label();
             this.txtID = new System.Windows.Forms.TextBox();
             this.txtPassword = new System.Windows.Forms.TextBox();
             this.lblPassword = new System.Windows.Forms.Label();
-            this.btn終了 = new System.Windows.Forms.Button();
+            this.btnキャンセル = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // btn認証
@@ -46,17 +46,17 @@ namespace Call
             this.btn認証.UseVisualStyleBackColor = false;
             this.btn認証.Click += new System.EventHandler(btn認証_Click);
             // 
-            // label3
+            // lblID
             // 
-            this.label3.AutoSize = true;
-            this.label3.BackColor = System.Drawing.Color.Transparent;
-            this.label3.Font = new System.Drawing.Font("メイリオ", 24F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label3.ForeColor = System.Drawing.Color.Black;
-            this.label3.Location = new System.Drawing.Point(44, 51);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(57, 48);
-            this.label3.TabIndex = 2;
-            this.label3.Text = "ID";
+            this.lblID.AutoSize = true;
+            this.lblID.BackColor = System.Drawing.Color.Transparent;
+            this.lblID.Font = new System.Drawing.Font("メイリオ", 24F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.lblID.ForeColor = System.Drawing.Color.Black;
+            this.lblID.Location = new System.Drawing.Point(44, 51);
+            this.lblID.Name = "lblID";
+            this.lblID.Size = new System.Drawing.Size(57, 48);
+            this.lblID.TabIndex = 2;
+            this.lblID.Text = "ID";
             // 
             // txtID
             // 
@@ -94,15 +94,15 @@ namespace Call
             this.lblPassword.Text = "パスワード";
             this.lblPassword.DoubleClick += new System.EventHandler(this.lblPassword_DoubleClick);
             // 
-            // btn終了
+            // btnキャンセル
             // 
-            this.btn終了.Location = new System.Drawing.Point(42, 525);
-            this.btn終了.Name = "btn終了";
-            this.btn終了.Size = new System.Drawing.Size(200, 200);
-            this.btn終了.TabIndex = 8;
-            this.btn終了.Text = "キャンセル";
-            this.btn終了.UseVisualStyleBackColor = true;
-            this.btn終了.Click += new System.EventHandler(this.btnキャンセル_Click);
+            this.btnキャンセル.Location = new System.Drawing.Point(42, 525);
+            this.btnキャンセル.Name = "btnキャンセル";
+            this.btnキャンセル.Size = new System.Drawing.Size(200, 200);
+            this.btnキャンセル.TabIndex = 8;
+            this.btnキャンセル.Text = "キャンセル";
+            this.btnキャンセル.UseVisualStyleBackColor = true;
+            this.btnキャンセル.Click += new System.EventHandler(this.btnキャンセル_Click);
             // 
             // frmRegist
             // 
@@ -110,11 +110,11 @@ namespace Call
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.WhiteSmoke;
             this.ClientSize = new System.Drawing.Size(784, 761);
-            this.Controls.Add(this.btn終了);
+            this.Controls.Add(this.btnキャンセル);
             this.Controls.Add(this.txtPassword);
             this.Controls.Add(this.lblPassword);
             this.Controls.Add(this.txtID);
-            this.Controls.Add(this.label3);
+            this.Controls.Add(this.lblID);
             this.Controls.Add(this.btn認証);
             this.Font = new System.Drawing.Font("MS UI Gothic", 24F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Margin = new System.Windows.Forms.Padding(8);
@@ -130,10 +130,10 @@ namespace Call
         #endregion
 
         private System.Windows.Forms.Button btn認証;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label lblID;
         private System.Windows.Forms.TextBox txtID;
         private System.Windows.Forms.TextBox txtPassword;
         private System.Windows.Forms.Label lblPassword;
-        private System.Windows.Forms.Button btn終了;
+        private System.Windows.Forms.Button btnキャンセル;
     }
 }
