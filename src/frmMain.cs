@@ -104,7 +104,6 @@ namespace Call
             {
                 呼び出しToolStripMenuItem.Enabled = false;
                 txtName.ReadOnly = true;
-                txtName.BackColor = txtName.BackColor;
                 LatestCondition();
             }
         }
